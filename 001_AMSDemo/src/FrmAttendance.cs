@@ -68,7 +68,7 @@ namespace AMS_Demo
             // Reads the modem port and the SMS switch from the first row of tblModemPort. An
             // ActiveId of "1" enables sending in the background worker.
             sms();
-            this.BackgroundImage = Image.FromFile(Application.StartupPath + backLocation);
+            this.BackgroundImage = Image.FromFile(Application.StartupPath + backLocation.Replace('\\', Path.DirectorySeparatorChar));
             // The analog clock gets the local UTC offset so its hands show local time.
             Clock1.UtcOffset = TimeZone.CurrentTimeZone.GetUtcOffset(System.DateTime.Now);
             this.Data = data;
