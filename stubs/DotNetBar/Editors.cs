@@ -1,5 +1,6 @@
 // Stand-in for the DevComponents DotNetBar suite (commercial, served by no registry): its editors.
 using System;
+using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
@@ -46,7 +47,7 @@ namespace DevComponents.Editors.DateTimeAdv
     }
 
     /// <summary>A date picker; Format Time makes it a time picker whose Text is the time.</summary>
-    public class DateTimeInput : DateTimePicker
+    public class DateTimeInput : DateTimePicker, ISupportInitialize
     {
         private eDateTimePickerFormat format = eDateTimePickerFormat.Short;
 
@@ -72,6 +73,14 @@ namespace DevComponents.Editors.DateTimeAdv
                     : value == eDateTimePickerFormat.Long ? DateTimePickerFormat.Long : DateTimePickerFormat.Short;
                 ShowUpDown = value == eDateTimePickerFormat.Time;
             }
+        }
+
+        public void BeginInit()
+        {
+        }
+
+        public void EndInit()
+        {
         }
     }
 }
