@@ -216,6 +216,11 @@ namespace DevComponents.DotNetBar.Controls
     /// <summary>A line across the control, of Thickness pixels.</summary>
     public class Line : Control
     {
+        public Line()
+        {
+            SetStyle(ControlStyles.SupportsTransparentBackColor, true);
+        }
+
         public int Thickness { get; set; } = 1;
 
         protected override void OnPaint(PaintEventArgs e)
