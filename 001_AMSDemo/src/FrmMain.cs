@@ -1,4 +1,5 @@
 using System;
+using System.Reflection;
 using System.Windows.Forms;
 
 namespace AMS_Demo
@@ -17,6 +18,22 @@ namespace AMS_Demo
         public FrmMain()
         {
             InitializeComponent();
+            bank.FormClosing += KeepHidden;
+            leaves.FormClosing += KeepHidden;
+            manualAtt.FormClosing += KeepHidden;
+            holidays.FormClosing += KeepHidden;
+        }
+
+        /// <summary>
+        /// Under Mono, a hidden form that leaves the MDI window is given a new top-level window that
+        /// shows although the form is hidden; this hides that window (Windows has no XplatUI).
+        /// </summary>
+        private static void KeepHidden(object sender, FormClosingEventArgs e)
+        {
+            var form = (Form)sender;
+            Type xplatUI = typeof(Form).Assembly.GetType("System.Windows.Forms.XplatUI");
+            if (!form.Visible && xplatUI != null)
+                xplatUI.GetMethod("SetVisible", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, new object[] { form.Handle, false, false });
         }
 
         private void ShowChild(Form child)

@@ -9,13 +9,37 @@ using DevComponents.DotNetBar.Metro.ColorTables;
 
 namespace DevComponents.DotNetBar
 {
+    /// <summary>A label placed by TextAlignment (across) and TextLineAlignment (down).</summary>
     public class LabelX : Label
     {
+        private StringAlignment textAlignment = StringAlignment.Near;
+        private StringAlignment textLineAlignment = StringAlignment.Center;
+
+        public LabelX()
+        {
+            TextAlign = ContentAlignment.MiddleLeft;
+        }
+
         public ElementStyle BackgroundStyle { get; } = new ElementStyle();
         public Color SingleLineColor { get; set; }
         public eDotNetBarStyle Style { get; set; }
-        public StringAlignment TextAlignment { get; set; }
-        public StringAlignment TextLineAlignment { get; set; }
+
+        public StringAlignment TextAlignment
+        {
+            get { return textAlignment; }
+            set { textAlignment = value; Align(); }
+        }
+
+        public StringAlignment TextLineAlignment
+        {
+            get { return textLineAlignment; }
+            set { textLineAlignment = value; Align(); }
+        }
+
+        private void Align()
+        {
+            TextAlign = (ContentAlignment)((1 << (int)textAlignment) << (4 * (int)textLineAlignment));
+        }
     }
 
     public class ButtonX : Button
@@ -182,15 +206,44 @@ namespace DevComponents.DotNetBar.Controls
         public string WatermarkText { get; set; }
     }
 
-    /// <summary>A group box: its Text is the title.</summary>
-    public class GroupPanel : GroupBox
+    /// <summary>A panel with its Text in a title strip above the controls it holds.</summary>
+    public class GroupPanel : Panel
     {
+        private bool contentBelowTitle;
+
         public Color CanvasColor { get; set; }
         public eDotNetBarStyle ColorSchemeStyle { get; set; }
         public Color DisabledBackColor { get; set; }
         public ElementStyle Style { get; } = new ElementStyle();
         public ElementStyle StyleMouseDown { get; } = new ElementStyle();
         public ElementStyle StyleMouseOver { get; } = new ElementStyle();
+
+        [Browsable(true)]
+        public override string Text
+        {
+            get { return base.Text; }
+            set { base.Text = value; Invalidate(); }
+        }
+
+        private int TitleHeight => Font.Height + 6;
+
+        protected override void OnCreateControl()
+        {
+            base.OnCreateControl();
+            if (contentBelowTitle) return;
+            contentBelowTitle = true;
+            foreach (Control control in Controls)
+                control.Top += TitleHeight;
+        }
+
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            var title = new Rectangle(0, 0, Width - 1, TitleHeight);
+            e.Graphics.FillRectangle(SystemBrushes.Control, title);
+            e.Graphics.DrawRectangle(SystemPens.ControlDark, 0, 0, Width - 1, Height - 1);
+            TextRenderer.DrawText(e.Graphics, Text, Font, title, SystemColors.ControlText, TextFormatFlags.Left | TextFormatFlags.VerticalCenter);
+        }
     }
 
     /// <summary>A combo box that draws its items (ComboItems show as their Text).</summary>
