@@ -16,16 +16,12 @@ namespace AnalogClock
     public enum HandMotion { Smooth }
     public enum BorderStyles { None, Single }
 
+    /// <summary>How a part is filled; the clock fills every part solid.</summary>
     public class PaintAttributes
     {
         public PaintAttributes(PaintObject paintObject, float opacity)
         {
-            PaintObject = paintObject;
-            Opacity = opacity;
         }
-
-        public PaintObject PaintObject { get; }
-        public float Opacity { get; }
     }
 
     /// <summary>A mark on the dial: Width across, RelativeLength of the radius long, at its rim.</summary>
@@ -34,7 +30,6 @@ namespace AnalogClock
         public Marker(string name, float angle, Color color, MarkerStyle style, bool visible, float designRadius,
             float width, float relativeLength, float relativePosition, PaintAttributes paintAttributes, SmoothMode smoothMode, string tag)
         {
-            Name = name;
             Angle = angle;
             Color = color;
             Style = style;
@@ -44,7 +39,6 @@ namespace AnalogClock
             RelativePosition = relativePosition;
         }
 
-        public string Name { get; }
         public float Angle { get; }
         public Color Color { get; }
         public MarkerStyle Style { get; }
@@ -60,7 +54,6 @@ namespace AnalogClock
         public Symbol(string name, float angle, string text, Font font, Color color, Point shadowOffset, int value,
             bool visible, bool shadow, SymbolStyle style, float designRadius, float relativePosition, TextRenderingHint hint, string tag)
         {
-            Name = name;
             Angle = angle;
             Text = text;
             Font = font;
@@ -70,7 +63,6 @@ namespace AnalogClock
             Hint = hint;
         }
 
-        public string Name { get; }
         public float Angle { get; }
         public string Text { get; }
         public Font Font { get; }

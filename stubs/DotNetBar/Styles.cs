@@ -66,15 +66,11 @@ namespace DevComponents.DotNetBar
 
 namespace DevComponents.DotNetBar.Metro.ColorTables
 {
+    /// <summary>The Metro colours; a style setting, not drawn.</summary>
     public class MetroColorGeneratorParameters
     {
         public MetroColorGeneratorParameters(Color canvasColor, Color baseColor)
         {
-            CanvasColor = canvasColor;
-            BaseColor = baseColor;
         }
-
-        public Color CanvasColor { get; }
-        public Color BaseColor { get; }
     }
 }

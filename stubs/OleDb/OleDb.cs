@@ -80,13 +80,12 @@ namespace System.Data.OleDb
 
     public class OleDbParameter
     {
+        /// <summary>Jet binds by position, so the name is not kept.</summary>
         public OleDbParameter(string name, object value)
         {
-            ParameterName = name;
             Value = value;
         }
 
-        public string ParameterName { get; set; }
         public object Value { get; set; }
     }
 
