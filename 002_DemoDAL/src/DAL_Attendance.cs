@@ -25,6 +25,7 @@ namespace Demo_DAL
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message);
+                throw;
             }
         }
 
@@ -46,6 +47,7 @@ namespace Demo_DAL
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message);
+                throw;
             }
         }
 
@@ -68,6 +70,7 @@ namespace Demo_DAL
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message);
+                throw;
             }
         }
 
@@ -88,6 +91,7 @@ namespace Demo_DAL
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message);
+                throw;
             }
         }
 

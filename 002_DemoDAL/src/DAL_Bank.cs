@@ -45,6 +45,7 @@ namespace Demo_DAL
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message);
+                throw;
             }
         }
 

@@ -81,6 +81,7 @@ namespace Demo_DAL
         catch (Exception ex)
         {
             MessageBox.Show(ex.Message);
+            throw;
         }
     }
 

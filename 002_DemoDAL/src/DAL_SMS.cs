@@ -25,6 +25,7 @@ namespace Demo_DAL
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message);
+                throw;
             }
         }
 

@@ -7,8 +7,8 @@ namespace Demo_DAL
     public class DAL_Student
     {
         /// <summary>
-        /// Writes the personal-details row. Any failure is shown in a message box and swallowed, so
-        /// the caller cannot tell whether the row was saved.
+        /// Writes the personal-details row. A failure is shown in a message box and thrown on, so
+        /// the caller does not go on as if the row was saved.
         /// </summary>
         public void addInfo(Entity_Student pro)
         {
@@ -42,6 +42,7 @@ namespace Demo_DAL
             catch (Exception ex)
             {
                 MessageBox.Show(Convert.ToString(ex.Message));
+                throw;
             }
 
         }
@@ -81,7 +82,7 @@ namespace Demo_DAL
         }
         /// <summary>
         /// Inserts one enrolment row keyed by the student's ID. It has the same positional-binding
-        /// and error-swallowing rules as addInfo.
+        /// rule as addInfo; a failure is shown in a message box and not thrown on.
         /// </summary>
         public void addAcademic(Entity_Student pro)
         {
