@@ -127,7 +127,7 @@ namespace AMS_Demo.Tests
             {
                 for (int i = 0; i < 50 && !File.Exists(port); i++) Thread.Sleep(100);
                 Assert.True(File.Exists(port));
-                new DAL_Port().add(new Entity_Port { _name = port, _speed = "115200", _status = "1" });
+                new DAL_Port().add(new Entity_Port { _name = port, _speed = "9600", _status = "1" });
                 FrmAttendance form = Kiosk();
                 Scan(form, "S1");
                 string time = Convert.ToDateTime(Rows("select Att_Time from tblSMS")[0]).ToString();
@@ -136,6 +136,7 @@ namespace AMS_Demo.Tests
                 modem.Kill();
                 Assert.Equal("AT+CMGF=1\rAT+CMGS=\"0300\"\r\nDear Parent ,\nAli reached institute on " + time + "\u001A", File.ReadAllText(log));
                 Assert.Equal(new[] { "True" }, Rows("select Queue_Status from tblSMS"));
+                Assert.Equal(9600, Field<System.IO.Ports.SerialPort>(form, "_serialPort").BaudRate);
             }
         }
     }

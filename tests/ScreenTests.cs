@@ -1,4 +1,6 @@
 using System;
+using System.Globalization;
+using System.Threading;
 using System.Windows.Forms;
 using Demo_DAL;
 using Demo_Entity;
@@ -76,17 +78,28 @@ namespace AMS_Demo.Tests
             }
         }
 
-        [Fact]
-        public void LeaveOverAMarkedDayIsRefused()
+        [Theory]
+        [InlineData("")]
+        [InlineData("en-GB")]
+        public void LeaveOverAMarkedDayIsRefused(string culture)
         {
-            new DAL_Student().addInfo(new Entity_Student { _ID = "S1", _name = "Ali" });
-            new DAL_Attendance().addStatus(new Entity_Attendance { _ID = "S1", _date = "12/2/2026", _status = "P", _flag = "02" });
-            using (FrmLeaves form = LeaveFor("Ali", new DateTime(2026, 12, 1), new DateTime(2026, 12, 3)))
+            CultureInfo machine = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo(culture);
+            try
             {
-                Fire(form, "buttonSave_Click");
-                Assert.StartsWith("Sorry!\n\nAli: Has Already Leave Between", Toast(form));
-                Assert.Empty(Rows("select * from tblLeave"));
-                Assert.Single(Rows("select * from tblAttendanceStatus"));
+                new DAL_Student().addInfo(new Entity_Student { _ID = "S1", _name = "Ali" });
+                new DAL_Attendance().addStatus(new Entity_Attendance { _ID = "S1", _date = new DateTime(2026, 12, 2).ToShortDateString(), _status = "P", _flag = "02" });
+                using (FrmLeaves form = LeaveFor("Ali", new DateTime(2026, 12, 1), new DateTime(2026, 12, 3)))
+                {
+                    Fire(form, "buttonSave_Click");
+                    Assert.StartsWith("Sorry!\n\nAli: Has Already Leave Between", Toast(form));
+                    Assert.Empty(Rows("select * from tblLeave"));
+                    Assert.Single(Rows("select * from tblAttendanceStatus"));
+                }
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = machine;
             }
         }
 

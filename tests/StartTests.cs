@@ -45,6 +45,9 @@ namespace AMS_Demo.Tests
                 Field<ToolStripMenuItem>(main, item).PerformClick();
                 Form second = main.MdiChildren.Single(f => f.GetType() == screen && f.Visible);
                 Assert.Equal(screen != typeof(FrmPassChange), ReferenceEquals(first, second));
+                main.Close();
+                Assert.True(main.IsDisposed);
+                Assert.True(second.IsDisposed);
             }
         }
 

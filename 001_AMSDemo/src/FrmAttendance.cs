@@ -263,8 +263,9 @@ namespace AMS_Demo
         {
             try
             {
-                OleDbCommand getStatus = new OleDbCommand("select * from tblAttendanceStatus where ID=@ID and Att_Date=#" + DateTime.Now.ToShortDateString() + "#;", DbConnection.con);
+                OleDbCommand getStatus = new OleDbCommand("select * from tblAttendanceStatus where ID=@ID and Att_Date=@date;", DbConnection.con);
                 getStatus.Parameters.AddWithValue("@ID", ID);
+                getStatus.Parameters.Add("@date", OleDbType.Date).Value = DateTime.Now.Date;
 
                 DbConnection.con.Open();
                 OleDbDataReader reader = getStatus.ExecuteReader();
@@ -344,8 +345,9 @@ namespace AMS_Demo
                 // Only today's latest row for this ID decides the direction. Status "1" means the
                 // person is in, so the scan becomes a check-out. Any other status makes it a
                 // check-in, and no row at all is the first check-in of the day.
-                OleDbCommand getStatus = new OleDbCommand("SELECT TOP 1 tblID,ID, Att_In,Att_Out,Att_Status FROM tblAttendance_Detail where ID=@ID AND Att_Date=#" + DateTime.Now.ToShortDateString() + "# ORDER BY tblAttendance_Detail.Att_In  DESC", DbConnection.con);
+                OleDbCommand getStatus = new OleDbCommand("SELECT TOP 1 tblID,ID, Att_In,Att_Out,Att_Status FROM tblAttendance_Detail where ID=@ID AND Att_Date=@date ORDER BY tblAttendance_Detail.Att_In  DESC", DbConnection.con);
                 getStatus.Parameters.AddWithValue("@ID", ID);
+                getStatus.Parameters.Add("@date", OleDbType.Date).Value = DateTime.Now.Date;
 
                 DbConnection.con.Open();
                 OleDbDataReader reader = getStatus.ExecuteReader();
@@ -433,8 +435,9 @@ namespace AMS_Demo
             {
                 // This is the same in/out toggle as AddDetail, used for students, so a change to
                 // the margin rule has to be made in both.
-                OleDbCommand getStatus = new OleDbCommand("SELECT TOP 1 tblID,ID, Att_In,Att_Out,Att_Status FROM tblAttendance_Detail where ID=@ID AND Att_Date=#" + DateTime.Now.ToShortDateString() + "# ORDER BY tblAttendance_Detail.Att_In  DESC", DbConnection.con);
+                OleDbCommand getStatus = new OleDbCommand("SELECT TOP 1 tblID,ID, Att_In,Att_Out,Att_Status FROM tblAttendance_Detail where ID=@ID AND Att_Date=@date ORDER BY tblAttendance_Detail.Att_In  DESC", DbConnection.con);
                 getStatus.Parameters.AddWithValue("@ID", ID);
+                getStatus.Parameters.Add("@date", OleDbType.Date).Value = DateTime.Now.Date;
 
                 DbConnection.con.Open();
                 OleDbDataReader reader = getStatus.ExecuteReader();
@@ -588,18 +591,20 @@ namespace AMS_Demo
             float top = 0;
             SizeF stringSize = new SizeF();
             System.Drawing.SolidBrush brush = new System.Drawing.SolidBrush(Clock1.ForeColor); //For hands and symbols
+            Font font = new Font("Times New Roman", 15);
             
-            stringSize = e.Graphics.MeasureString("Time & Attendance", new Font("Times New Roman", 15), new Point(0, 0), StringFormat.GenericDefault);
+            stringSize = e.Graphics.MeasureString("Time & Attendance", font, new Point(0, 0), StringFormat.GenericDefault);
             // Both captions are centred on the clock's pivot. One sits 0.4 radius below the top,
             // the other 0.4 radius above the bottom.
             left = Clock1.CenterPoint.PivotalPoint.X - stringSize.Width / 2;
             top = Convert.ToSingle(Clock1.Radius * 0.4);
-            e.Graphics.DrawString("Time & Attendance", new Font("Times New Roman", 15), brush, left, top);
-            stringSize = e.Graphics.MeasureString("www.timeclock.example", new Font("Times New Roman", 15), new Point(0, 0), StringFormat.GenericDefault);
+            e.Graphics.DrawString("Time & Attendance", font, brush, left, top);
+            stringSize = e.Graphics.MeasureString("www.timeclock.example", font, new Point(0, 0), StringFormat.GenericDefault);
             left = Clock1.CenterPoint.PivotalPoint.X - stringSize.Width / 2;
             top = Convert.ToSingle(Clock1.Rectangle.Height - Clock1.Radius * 0.4 - stringSize.Height);
-            e.Graphics.DrawString("www.timeclock.example", new Font("Times New Roman", 15), brush, left, top);
+            e.Graphics.DrawString("www.timeclock.example", font, brush, left, top);
             brush.Dispose();
+            font.Dispose();
 
 
 
@@ -748,7 +753,7 @@ namespace AMS_Demo
                     if (_smsStatus == 1)
                     {
 
-                        _serialPort = new SerialPort(_Port, 115200);
+                        _serialPort = new SerialPort(_Port, Convert.ToInt32(_speed));
                         // No modem reply is read, so these sleeps are the only thing giving the
                         // modem time to handle each command before the next is written.
                         Thread.Sleep(100);
@@ -776,7 +781,7 @@ namespace AMS_Demo
                     }
                     else
                     {
-                        _serialPort = new SerialPort(_Port, 115200);
+                        _serialPort = new SerialPort(_Port, Convert.ToInt32(_speed));
                         Thread.Sleep(100);
                         _serialPort.Open();
                         Thread.Sleep(100);
@@ -845,14 +850,16 @@ namespace AMS_Demo
         {
             DbConnection.check();
 
-            OleDbCommand getAllID = new OleDbCommand("select Att_Date from tblAttendance_Detail where Att_Date=#" + DateTime.Now.ToShortDateString() + "#", DbConnection.con);
+            OleDbCommand getAllID = new OleDbCommand("select Att_Date from tblAttendance_Detail where Att_Date=@date", DbConnection.con);
+            getAllID.Parameters.Add("@date", OleDbType.Date).Value = DateTime.Now.Date;
             DbConnection.con.Open();
             OleDbDataReader reader = getAllID.ExecuteReader();
 
             if (reader.Read())
             {
                 DbConnection.check();
-                OleDbCommand getdate1 = new OleDbCommand("select MAX(Att_In) as TimeIn from tblAttendance_Detail where Att_Date=#" + DateTime.Now.ToShortDateString() + "#", DbConnection.con);
+                OleDbCommand getdate1 = new OleDbCommand("select MAX(Att_In) as TimeIn from tblAttendance_Detail where Att_Date=@date", DbConnection.con);
+                getdate1.Parameters.Add("@date", OleDbType.Date).Value = DateTime.Now.Date;
                 DbConnection.con.Open();
                 OleDbDataReader reader1 = getdate1.ExecuteReader();
                 while (reader1.Read())

@@ -24,10 +24,11 @@ namespace AMS_Demo
 
         private void FrmBank_FormClosing(object sender, FormClosingEventArgs e)
         {
+            if (e.CloseReason != CloseReason.UserClosing) return;
             this.Hide();
             this.MdiParent = null;
-            // Closing only hides the form and detaches it from the MDI parent, so the same
-            // instance and its fields survive reopening.
+            // Closing by the user only hides the form and detaches it from the MDI parent, so the
+            // same instance and its fields survive reopening.
             e.Cancel = true;
         }
 

@@ -24,9 +24,11 @@ namespace AMS_Demo
         }
         private void FrmLeaves_FormClosing(object sender, FormClosingEventArgs e)
         {
-            // Closing only hides the form and detaches it from its MDI parent, and e.Cancel keeps
-            // it alive, so the same instance and its field values are reused when it is shown
-            // again.
+            // The main window or the application closing closes the form with it.
+            if (e.CloseReason != CloseReason.UserClosing) return;
+            // Closing by the user only hides the form and detaches it from its MDI parent, and
+            // e.Cancel keeps it alive, so the same instance and its field values are reused when it
+            // is shown again.
             this.Hide(); this.MdiParent = null;
             e.Cancel = true;
             fillGrid();
@@ -222,11 +224,13 @@ DbConnection.check();
             try
             {
 
-                // The dates are spliced into the SQL text as #...# literals in the current
-                // culture's short date format, while only the ID is a parameter. The OLE DB
-                // provider binds ? markers by position, so the parameter name does not matter.
-                OleDbCommand cmd = new OleDbCommand("select ID,Att_Date from tblAttendanceStatus where (ID=?) AND (Att_Date between #" + this.dateTimefrom.Value.ToShortDateString() + "# AND #" + this.dateTimeto.Value.ToShortDateString() + "#);", DbConnection.con);
+                // The ID and both dates are parameters, so the dates are read whatever the
+                // culture's short date format. The OLE DB provider binds ? markers by position,
+                // so the parameter names do not matter.
+                OleDbCommand cmd = new OleDbCommand("select ID,Att_Date from tblAttendanceStatus where (ID=?) AND (Att_Date between ? AND ?);", DbConnection.con);
                 cmd.Parameters.AddWithValue("@ID", this.textBoxID.Text);
+                cmd.Parameters.Add("@from", OleDbType.Date).Value = this.dateTimefrom.Value.Date;
+                cmd.Parameters.Add("@to", OleDbType.Date).Value = this.dateTimeto.Value.Date;
                 DbConnection.con.Open();
                 OleDbDataReader dr = cmd.ExecuteReader();
                 // Any single matching row blocks the save; the range is accepted only when the

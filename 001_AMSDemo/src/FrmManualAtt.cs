@@ -20,6 +20,7 @@ namespace AMS_Demo
 
         private void FrmManualAtt_FormClosing(object sender, FormClosingEventArgs e)
         {
+            if (e.CloseReason != CloseReason.UserClosing) return;
             this.Hide();
             this.MdiParent = null;
             e.Cancel = true;

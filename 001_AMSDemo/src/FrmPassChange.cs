@@ -57,10 +57,12 @@ namespace AMS_Demo
                                 DevComponents.DotNetBar.ToastNotification.Show(this, "Sorry!\n\nPlease enter the correct old password", Properties.Resources.Icon2);
                             }
                         }
+                        DbConnection.con.Close();
 
                     }
                     catch (Exception es)
                     {
+                        DbConnection.con.Close();
                         MessageBox.Show(es.Message);
                     }
                 }

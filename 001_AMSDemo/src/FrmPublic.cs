@@ -48,7 +48,7 @@ namespace AMS_Demo
 
         /// <summary>
         /// Writes one holiday-list row for the whole range, separate from the per-person status
-        /// rows, and reports its own errors without rethrowing.
+        /// rows; an error goes on to the save handler, which shows it instead of the success.
         /// </summary>
         public void Holiday()
         {
@@ -60,9 +60,9 @@ namespace AMS_Demo
                 Eleave._reason = textBoxDescription.Text;
                 Dleave.AddHolidays(Eleave);
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                MessageBox.Show(ex.Message);
+                throw;
             }
         }
 
@@ -125,6 +125,7 @@ namespace AMS_Demo
                     }
                     catch (Exception ex)
                     {
+                        Demo_DAL.DbConnection.conSMS.Close();
                         MessageBox.Show(ex.Message);
                     }
                 }
@@ -148,6 +149,7 @@ namespace AMS_Demo
                     }
                     catch (Exception ex)
                     {
+                        Demo_DAL.DbConnection.conSMS.Close();
                         MessageBox.Show(ex.Message);
                     }
                 }
@@ -155,11 +157,13 @@ namespace AMS_Demo
         }
 
         /// <summary>
-        /// Closing only hides the form and detaches it from the MDI parent, so the same instance
-        /// and its fields are kept for the next time it is shown.
+        /// Closing by the user only hides the form and detaches it from the MDI parent, so the same
+        /// instance and its fields are kept for the next time it is shown. When the main window or
+        /// the application closes, the form closes with it.
         /// </summary>
         private void FrmPublic_FormClosing(object sender, FormClosingEventArgs e)
         {
+            if (e.CloseReason != CloseReason.UserClosing) return;
             Hide();
             this.MdiParent = null;
             fillGrid();

@@ -44,6 +44,7 @@ namespace Demo_DAL
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message);
+                throw;
             }
         }
 

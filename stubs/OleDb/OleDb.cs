@@ -2,9 +2,10 @@
 // Mono.Data.Sqlite: Mono's own System.Data.OleDb throws NotImplementedException. It is compiled into
 // the program's assembly, where it takes the place of System.Data's OleDb classes (warning CS0436).
 // The database password in the connection string is not checked: SQLite files have none.
-// It translates the Jet dialect that the program's SQL uses: #date# literals, TOP n, YES/NO, and
-// placeholders (? and @name) bound by position. Date/Time columns are stored as
-// 'yyyy-MM-dd HH:mm:ss' text, so that =, BETWEEN, MAX and ORDER BY compare them as dates.
+// It translates the Jet dialect that the program's SQL uses: #date# literals (read month first, as
+// Jet reads them), TOP n, YES/NO, and placeholders (? and @name) bound by position. Date/Time
+// columns are stored as 'yyyy-MM-dd HH:mm:ss' text, so that =, BETWEEN, MAX and ORDER BY compare
+// them as dates.
 using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
@@ -207,7 +208,7 @@ namespace System.Data.OleDb
                 if (m.Value.StartsWith("'"))
                     return m.Value;
                 if (m.Value.StartsWith("#"))
-                    return "'" + ToDate(m.Groups[1].Value) + "'";
+                    return "'" + ToDate(m.Groups[1].Value, CultureInfo.InvariantCulture) + "'";
                 if (m.Groups[2].Success)
                     return m.Value.ToUpperInvariant() == "YES" ? "1" : "0";
                 string column = insert.Success && position < insertColumns.Length ? insertColumns[position]
@@ -229,15 +230,20 @@ namespace System.Data.OleDb
             if (value is DateTime)
                 return ((DateTime)value).ToString(DateFormat, CultureInfo.InvariantCulture);
             if (dateColumn && value is string)
-                return ToDate((string)value);
+                return ToDate((string)value, CultureInfo.CurrentCulture);
             return value;
         }
 
-        /// <summary>Jet's reading of a date text: a time alone falls on 30 December 1899.</summary>
-        private static string ToDate(string text)
+        /// <summary>
+        /// Jet's reading of a date text: a literal month first, a parameter in the current culture,
+        /// either in the current culture where the first reading fails; a time alone falls on
+        /// 30 December 1899.
+        /// </summary>
+        private static string ToDate(string text, CultureInfo culture)
         {
             DateTime date;
-            if (!DateTime.TryParse(text, CultureInfo.CurrentCulture, DateTimeStyles.NoCurrentDateDefault, out date))
+            if (!DateTime.TryParse(text, culture, DateTimeStyles.NoCurrentDateDefault, out date)
+                && !DateTime.TryParse(text, CultureInfo.CurrentCulture, DateTimeStyles.NoCurrentDateDefault, out date))
                 return text;
             if (date.Date == DateTime.MinValue)
                 date = new DateTime(1899, 12, 30) + date.TimeOfDay;
