@@ -235,15 +235,13 @@ namespace System.Data.OleDb
         }
 
         /// <summary>
-        /// Jet's reading of a date text: a literal month first, a parameter in the current culture,
-        /// either in the current culture where the first reading fails; a time alone falls on
-        /// 30 December 1899.
+        /// Jet's reading of a date text: a literal month first, a parameter in the current culture;
+        /// a time alone falls on 30 December 1899.
         /// </summary>
         private static string ToDate(string text, CultureInfo culture)
         {
             DateTime date;
-            if (!DateTime.TryParse(text, culture, DateTimeStyles.NoCurrentDateDefault, out date)
-                && !DateTime.TryParse(text, CultureInfo.CurrentCulture, DateTimeStyles.NoCurrentDateDefault, out date))
+            if (!DateTime.TryParse(text, culture, DateTimeStyles.NoCurrentDateDefault, out date))
                 return text;
             if (date.Date == DateTime.MinValue)
                 date = new DateTime(1899, 12, 30) + date.TimeOfDay;
