@@ -197,11 +197,11 @@ namespace AMS_Demo
         {
             // Date drops the time part so the loop steps over whole days and the end date is
             // compared by day only.
-            DateTime salary_from_date = this.dateTimefrom.Value.Date;
-            DateTime salary_to_date = this.dateTimeto.Value.Date;
+            DateTime leave_from_date = this.dateTimefrom.Value.Date;
+            DateTime leave_to_date = this.dateTimeto.Value.Date;
             // Inclusive on both ends: a range from the 3rd to the 5th writes three rows, and equal
             // dates write one. An empty range (from after to) writes nothing.
-            for (DateTime i = salary_from_date; i <= salary_to_date; i = i.AddDays(1))
+            for (DateTime i = leave_from_date; i <= leave_to_date; i = i.AddDays(1))
             {
 
                 // Eatt is one shared instance, refilled and passed to addStatus on each pass
