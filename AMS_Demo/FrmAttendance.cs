@@ -361,7 +361,7 @@ namespace AMS_Demo
 
                     if (_Att_Status == "1")
                     {
-                        DateTime In = DateTime.Parse(_Att_In.ToString());
+                        DateTime In = DateTime.Parse(_Att_In);
                         // Re-parsing only the time of day puts the stored in time on today's date,
                         // so it compares with TimeSub, which is also dated today.
                         DateTime InDB = Convert.ToDateTime(In.ToLongTimeString());
@@ -450,7 +450,7 @@ namespace AMS_Demo
 
                     if (_Att_Status == "1")
                     {
-                        DateTime In = DateTime.Parse(_Att_In.ToString());
+                        DateTime In = DateTime.Parse(_Att_In);
                         DateTime InDB = Convert.ToDateTime(In.ToLongTimeString());
 
                         DateTime newTime = DateTime.Now;

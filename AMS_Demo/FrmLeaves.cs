@@ -50,8 +50,6 @@ namespace AMS_Demo
                 odaL.SelectCommand = cmd;
                 DataTable tblAtt = new DataTable();
                 odaL.Fill(tblAtt);
-                BindingSource bsAtt = new BindingSource();
-                bsAtt.DataSource = tblAtt;
                 dataGridView1.DataSource = tblAtt;
                 odaL.Update(tblAtt);
                 DbConnection.con.Close();

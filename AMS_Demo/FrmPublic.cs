@@ -79,8 +79,6 @@ namespace AMS_Demo
                 da.SelectCommand = cmd;
                 System.Data.DataTable dt = new System.Data.DataTable();
                 da.Fill(dt);
-                BindingSource bsource = new BindingSource();
-                bsource.DataSource = dt;
                 // The grid binds directly to the table, so each call replaces its rows with a
                 // fresh read.
                 dataGridView1.DataSource = dt;

@@ -41,7 +41,7 @@ namespace Demo_DAL
             }
             catch (Exception ex)
             {
-                MessageBox.Show(Convert.ToString(ex.Message));
+                MessageBox.Show(ex.Message);
                 throw;
             }
 
@@ -77,7 +77,7 @@ namespace Demo_DAL
             }
             catch (Exception ex)
             {
-                MessageBox.Show(Convert.ToString(ex.Message));
+                MessageBox.Show(ex.Message);
             }
         }
         /// <summary>
@@ -104,7 +104,7 @@ namespace Demo_DAL
             }
             catch (Exception ex)
             {
-                MessageBox.Show(Convert.ToString(ex.Message));
+                MessageBox.Show(ex.Message);
             }
         }
         /// <summary>
@@ -131,7 +131,7 @@ namespace Demo_DAL
             }
             catch (Exception ex)
             {
-                MessageBox.Show(Convert.ToString(ex.Message));
+                MessageBox.Show(ex.Message);
             }
         }
         /// <summary>
@@ -153,7 +153,7 @@ namespace Demo_DAL
             }
             catch (Exception ex)
             {
-                MessageBox.Show(Convert.ToString(ex.Message));
+                MessageBox.Show(ex.Message);
             }
         }
         /// <summary>
@@ -175,7 +175,7 @@ namespace Demo_DAL
             }
             catch (Exception ex)
             {
-                MessageBox.Show(Convert.ToString(ex.Message));
+                MessageBox.Show(ex.Message);
             }
         }
         /// <summary>
@@ -195,7 +195,7 @@ namespace Demo_DAL
             }
             catch (Exception ex)
             {
-                MessageBox.Show(Convert.ToString(ex.Message));
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -217,7 +217,7 @@ namespace Demo_DAL
             }
             catch (Exception ex)
             {
-                MessageBox.Show(Convert.ToString(ex.Message));
+                MessageBox.Show(ex.Message);
             }
         }
         /// <summary>
@@ -237,7 +237,7 @@ namespace Demo_DAL
             }
             catch (Exception ex)
             {
-                MessageBox.Show(Convert.ToString(ex.Message));
+                MessageBox.Show(ex.Message);
             }
         }
 
